@@ -150,7 +150,7 @@ namespace JGlossator
 				if (modelDic.ContainsKey(modelId)) {
 					int fieldIndex = modelDic[modelId];
 					// Fields in flds are separated by the character U+001F.
-					string[] flds = fieldsText.Split(new char[]{'\u001F'}, StringSplitOptions.RemoveEmptyEntries);
+					string[] flds = fieldsText.Split(new char[]{'\u001F'}, StringSplitOptions.None);
 					if (flds.Length > fieldIndex && fieldIndex >= 0 && flds[fieldIndex] == term) {
 						termFound = true;
 						break;
