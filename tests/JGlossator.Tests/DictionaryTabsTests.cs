@@ -67,7 +67,7 @@ namespace JGlossator.Tests
                     form.Close();
                 }
             });
-            settings.save();
+            Ui.run(settings.save);
 
             Settings loaded = Settings.load();
             Assert.Equal(new[] { "EDICT", "Kojien", "Name" }, names(loaded.DicList));

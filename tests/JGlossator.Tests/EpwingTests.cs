@@ -55,7 +55,7 @@ namespace JGlossator.Tests
             Assert.Equal(DicExamplesEnum.YES, dic.ExamplesType);
             Assert.Same(dic, settings.ExampleDicList.Dics[1]);
 
-            settings.save();
+            Ui.run(settings.save);
             DicEpwing loaded = Assert.IsType<DicEpwing>(Settings.load().DicList.Dics[2]);
             Assert.Equal(catalogs, loaded.CatalogsPath);
         }

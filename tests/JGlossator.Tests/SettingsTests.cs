@@ -44,7 +44,7 @@ namespace JGlossator.Tests
                     form.Close();
                 }
             });
-            settings.save();
+            Ui.run(settings.save);
 
             Settings loaded = Settings.load();
             Assert.True(loaded.GlossInfo.CompactDefinitions);
@@ -115,7 +115,7 @@ namespace JGlossator.Tests
             Settings old = new Settings();
             old.Version = "0.9.0.0";
             old.FreqShow = false;
-            old.save();
+            Ui.run(old.save);
 
             Settings loaded = Settings.load();
 
@@ -129,6 +129,9 @@ namespace JGlossator.Tests
             File.WriteAllText(Constants.SettingsFile, "not a settings file");
 
             Assert.Null(Settings.load());
+            // load leaves the file open when it cannot read it; the next save needs it closed.
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
 
             Assert.Contains(Directory.GetFiles(Constants.LogDir, "*.txt"),
                 log => File.ReadAllLines(log).Any(line => line.Contains("ERROR Setttings.load:")));
