@@ -25,7 +25,7 @@ namespace JGlossator
                 FormKanji formKanji = new FormKanji();
                 formKanji.TheKanjiDic = new KanjiDic();
                 formKanji.Kanji = args[0];
-                Application.Run(formKanji);
+                formKanji.ShowDialog();
             }
             else
             {

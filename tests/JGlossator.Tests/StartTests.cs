@@ -9,8 +9,9 @@ namespace JGlossator.Tests
     public class StartTests
     {
         /// <summary>
-        /// Runs the program's Main, closing its main dialog once shown; the names of the main
-        /// dialogs that showed (the model building dialog closes itself).
+        /// Runs the program's Main, ending its main dialog once shown with its Cancel button where
+        /// it has one, else by closing it; the names of the main dialogs that showed (the model
+        /// building dialog closes itself).
         /// </summary>
         private static List<string> start(params string[] args)
         {
@@ -23,7 +24,10 @@ namespace JGlossator.Tests
                     if (!(form is FormGenerateCabochaModels))
                     {
                         shown.Add(form.GetType().Name);
-                        form.Close();
+                        if (form.CancelButton != null)
+                            form.CancelButton.PerformClick();
+                        else
+                            form.Close();
                     }
                 }))
                 {
