@@ -45,25 +45,26 @@ namespace JGlossator
 			// id wins.
 			if (deckDic.Count == 0 && File.Exists(collectionPath)) {
 				string connectionString = string.Format("Data Source={0};Version=3;New=True;Compress=True;", collectionPath);
-				SQLiteConnection sqliteConnection = new SQLiteConnection(connectionString);
-				sqliteConnection.Open();
-				SQLiteCommand command = sqliteConnection.CreateCommand();
-				command.CommandText = "SELECT decks FROM col";
-				SQLiteDataReader dataReader = command.ExecuteReader();
-				if (dataReader.HasRows) {
-					dataReader.Read();
-					string decksJson = dataReader["decks"].ToString();
-					JObject decks = JObject.Parse(decksJson);
-					foreach (JToken token in decks.Children()) {
-						JProperty deck = (JProperty)token;
-						string name = (string)deck.Value["name"];
-						string id = (string)deck.Value["id"];
-						if (!deckDic.ContainsKey(name)) {
-							deckDic.Add(name, id);
+				using (SQLiteConnection sqliteConnection = new SQLiteConnection(connectionString)) {
+					sqliteConnection.Open();
+					SQLiteCommand command = sqliteConnection.CreateCommand();
+					command.CommandText = "SELECT decks FROM col";
+					SQLiteDataReader dataReader = command.ExecuteReader();
+					if (dataReader.HasRows) {
+						dataReader.Read();
+						string decksJson = dataReader["decks"].ToString();
+						JObject decks = JObject.Parse(decksJson);
+						foreach (JToken token in decks.Children()) {
+							JProperty deck = (JProperty)token;
+							string name = (string)deck.Value["name"];
+							string id = (string)deck.Value["id"];
+							if (!deckDic.ContainsKey(name)) {
+								deckDic.Add(name, id);
+							}
 						}
 					}
+					sqliteConnection.Close();
 				}
-				sqliteConnection.Close();
 			}
 			return deckDic;
 		}
@@ -72,16 +73,17 @@ namespace JGlossator
 			string modelsJson = "";
 			if (File.Exists(collectionPath)) {
 				string connectionString = string.Format("Data Source={0};Version=3;New=True;Compress=True;", collectionPath);
-				SQLiteConnection sqliteConnection = new SQLiteConnection(connectionString);
-				sqliteConnection.Open();
-				SQLiteCommand command = sqliteConnection.CreateCommand();
-				command.CommandText = "SELECT models FROM col";
-				SQLiteDataReader dataReader = command.ExecuteReader();
-				if (dataReader.HasRows) {
-					dataReader.Read();
-					modelsJson = dataReader["models"].ToString();
+				using (SQLiteConnection sqliteConnection = new SQLiteConnection(connectionString)) {
+					sqliteConnection.Open();
+					SQLiteCommand command = sqliteConnection.CreateCommand();
+					command.CommandText = "SELECT models FROM col";
+					SQLiteDataReader dataReader = command.ExecuteReader();
+					if (dataReader.HasRows) {
+						dataReader.Read();
+						modelsJson = dataReader["models"].ToString();
+					}
+					sqliteConnection.Close();
 				}
-				sqliteConnection.Close();
 			}
 			return modelsJson;
 		}
@@ -134,30 +136,31 @@ namespace JGlossator
 
 			string deckId = deckDic[deckName];
 			string connectionString = string.Format("Data Source={0};Version=3;New=True;Compress=True;", collectionPath);
-			SQLiteConnection sqliteConnection = new SQLiteConnection(connectionString);
-			sqliteConnection.Open();
-			SQLiteCommand command = sqliteConnection.CreateCommand();
-			// LIKE with %term% only narrows the candidates. It matches substrings, ignores ASCII
-			// case and treats % or _ in term as wildcards. The exact comparison below decides the
-			// result.
-			command.CommandText = "SELECT n.mid, n.flds FROM cards c INNER JOIN notes n ON c.nid=n.id WHERE c.did=@did AND n.flds LIKE @term";
-			command.Parameters.AddWithValue("@did", deckId);
-			command.Parameters.AddWithValue("@term", "%" + term + "%");
-			SQLiteDataReader dataReader = command.ExecuteReader();
-			while (dataReader.Read()) {
-				string modelId = dataReader["mid"].ToString();
-				string fieldsText = dataReader["flds"].ToString();
-				if (modelDic.ContainsKey(modelId)) {
-					int fieldIndex = modelDic[modelId];
-					// Fields in flds are separated by the character U+001F.
-					string[] flds = fieldsText.Split(new char[]{'\u001F'}, StringSplitOptions.None);
-					if (flds.Length > fieldIndex && fieldIndex >= 0 && flds[fieldIndex] == term) {
-						termFound = true;
-						break;
+			using (SQLiteConnection sqliteConnection = new SQLiteConnection(connectionString)) {
+				sqliteConnection.Open();
+				SQLiteCommand command = sqliteConnection.CreateCommand();
+				// LIKE with %term% only narrows the candidates. It matches substrings, ignores ASCII
+				// case and treats % or _ in term as wildcards. The exact comparison below decides the
+				// result.
+				command.CommandText = "SELECT n.mid, n.flds FROM cards c INNER JOIN notes n ON c.nid=n.id WHERE c.did=@did AND n.flds LIKE @term";
+				command.Parameters.AddWithValue("@did", deckId);
+				command.Parameters.AddWithValue("@term", "%" + term + "%");
+				SQLiteDataReader dataReader = command.ExecuteReader();
+				while (dataReader.Read()) {
+					string modelId = dataReader["mid"].ToString();
+					string fieldsText = dataReader["flds"].ToString();
+					if (modelDic.ContainsKey(modelId)) {
+						int fieldIndex = modelDic[modelId];
+						// Fields in flds are separated by the character U+001F.
+						string[] flds = fieldsText.Split(new char[]{'\u001F'}, StringSplitOptions.None);
+						if (flds.Length > fieldIndex && fieldIndex >= 0 && flds[fieldIndex] == term) {
+							termFound = true;
+							break;
+						}
 					}
 				}
+				sqliteConnection.Close();
 			}
-			sqliteConnection.Close();
 			return termFound;
 		}
 	}

@@ -674,9 +674,9 @@ namespace JGlossator
                 // in step.
                 removeExampleDic(this.settings.DicList.Dics[index]);
                 this.settings.DicList.Dics.RemoveAt(index);
-                // The removed entry may have been the only enabled one. Forcing the sole survivor
+                // The removed entry may have been the only enabled one. Forcing the first survivor
                 // on keeps at least one dictionary enabled.
-                if (this.settings.DicList.Dics.Count == 1)
+                if (!this.settings.DicList.containsEnabledDic())
                 {
                     this.settings.DicList.Dics[0].Enabled = true;
                 }
@@ -770,6 +770,11 @@ namespace JGlossator
         private void removeExampleDic(Dic dic)
         {
             this.settings.ExampleDicList.Dics.Remove(dic);
+            // As with the dictionary list, at least one example source stays enabled.
+            if (!this.settings.ExampleDicList.containsDicWithExamplesEnabled())
+            {
+                this.settings.ExampleDicList.Dics[0].ExamplesEnabled = true;
+            }
             setupExampleList();
         }
 

@@ -36,8 +36,12 @@ namespace JGlossator
 
         private void backgroundWorkerGen_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Runs on the UI thread and fires even if model building threw, so the dialog closes
-            // either way.
+            // Runs on the UI thread and fires even if model building threw; that error is shown,
+            // and the dialog closes either way.
+            if (e.Error != null)
+            {
+                UtilsMsg.showErrMsg("Unable to generate the CaboCha models.\r\n\r\n" + e.Error.Message);
+            }
             Close();
         }
 

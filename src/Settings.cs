@@ -313,10 +313,12 @@ namespace JGlossator
             {
                 if (File.Exists(Constants.SettingsFile))
                 {
-                    Stream settingsFile = new FileStream(Constants.SettingsFile, FileMode.Open, FileAccess.Read);
-                    BinaryFormatter bf = new BinaryFormatter();
-                    settings = (Settings)bf.Deserialize(settingsFile);
-                    settingsFile.Close();
+                    using (Stream settingsFile = new FileStream(Constants.SettingsFile, FileMode.Open, FileAccess.Read))
+                    {
+                        BinaryFormatter bf = new BinaryFormatter();
+                        settings = (Settings)bf.Deserialize(settingsFile);
+                        settingsFile.Close();
+                    }
 
                     //Do not serialize (avoid oob exception) - link the DicList instances.
                     settings.glossInfo.DicList = settings.dicList;
@@ -389,23 +391,27 @@ namespace JGlossator
                 openDatabase();
             }
 
-            SQLiteCommand command = sqliteConnection.CreateCommand();
-            command.CommandText = "SELECT * FROM dict WHERE name=@name";
-            command.Parameters.AddWithValue("@name", word);
-            SQLiteDataReader dataReader = command.ExecuteReader();
-            if (!dataReader.Read())
-                return null;
+            using (SQLiteCommand command = sqliteConnection.CreateCommand())
+            {
+                command.CommandText = "SELECT * FROM dict WHERE name=@name";
+                command.Parameters.AddWithValue("@name", word);
+                using (SQLiteDataReader dataReader = command.ExecuteReader())
+                {
+                    if (!dataReader.Read())
+                        return null;
 
-            Entry entry = new Entry();
-            entry.SourceDic = this;
-            entry.Expression = word;
-            entry.Inflected = word;
-            entry.Definition = dataReader["romaji"].ToString();
-            if (entry.Definition == "")
-                return null;
+                    Entry entry = new Entry();
+                    entry.SourceDic = this;
+                    entry.Expression = word;
+                    entry.Inflected = word;
+                    entry.Definition = dataReader["romaji"].ToString();
+                    if (entry.Definition == "")
+                        return null;
 
-            entries.Add(entry);
-            return entries;
+                    entries.Add(entry);
+                    return entries;
+                }
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Xunit;
@@ -13,10 +14,21 @@ namespace JGlossator.Tests
             return Directory.GetFiles(Constants.CabochaModelDir, "*.txt");
         }
 
-        private static void showDialog()
+        /// <summary>
+        /// The messages the dialog shows before it closes itself; ShowDialog returns only then.
+        /// </summary>
+        private static List<string> showDialog()
         {
-            // ShowDialog returns only once the dialog has closed itself.
-            Ui.run(() => new FormGenerateCabochaModels().ShowDialog());
+            List<string> messages = null;
+            Ui.run(() =>
+            {
+                using (Dialogs dialogs = new Dialogs(form => { }))
+                {
+                    new FormGenerateCabochaModels().ShowDialog();
+                    messages = dialogs.Messages;
+                }
+            });
+            return messages;
         }
 
         [Fact]
@@ -26,7 +38,7 @@ namespace JGlossator.Tests
             Assert.NotEmpty(sources);
             Assert.True(new Cabocha().modelsMissing());
 
-            showDialog();
+            Assert.Empty(showDialog());
 
             foreach (string source in sources)
             {
@@ -37,14 +49,15 @@ namespace JGlossator.Tests
         }
 
         [Fact]
-        public void MissingIndexerClosesTheDialogWithoutModels()
+        public void MissingIndexerIsReportedAndClosesTheDialogWithoutModels()
         {
             sources();
             string indexer = Path.Combine(Constants.CabochaBinDir, "cabocha-model-index");
             File.Move(indexer, indexer + ".away");
             try
             {
-                showDialog();
+                string message = Assert.Single(showDialog());
+                Assert.StartsWith("Unable to generate the CaboCha models.", message);
                 Assert.Empty(Directory.GetFiles(Constants.CabochaModelDir, "*.model"));
             }
             finally

@@ -102,11 +102,24 @@ namespace JGlossator.Tests
                         Ui.click(form, "buttonDicRemove_Click");
                         Assert.Equal(3, settings.DicList.Dics.Count);
 
+                        // Kojien becomes the only enabled dictionary and the only example source.
+                        Ui.select(dics, 2);
+                        Ui.click(form, "buttonDicEnable_Click");
+                        Ui.select(dics, 1);
+                        Ui.click(form, "buttonDicEnable_Click");
+                        Ui.showTab(form, "tabPageExamples");
+                        Ui.select(examples, 0);
+                        Ui.click(form, "buttonSetupExamplesEnable_Click");
+                        Assert.Equal(new[] { "No", "Yes" }, Ui.column(examples, 1));
+
+                        Ui.showTab(form, "tabPageDics");
                         Ui.select(dics, 2);
                         Ui.click(form, "buttonDicRemove_Click");
                         Assert.Equal(new[] { "EDICT", "Name" }, names(settings.DicList));
+                        Assert.Equal(new[] { "Yes", "No" }, Ui.column(dics, 1));
                         Assert.Equal(new[] { "EDICT" }, names(settings.ExampleDicList));
                         Assert.Equal(new[] { "EDICT" }, Ui.column(examples, 2));
+                        Assert.Equal(new[] { "Yes" }, Ui.column(examples, 1));
 
                         Ui.showTab(form, "tabPageExamples");
                         Ui.select(examples, 0);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data.SQLite;
 using Xunit;
 
 namespace JGlossator.Tests
@@ -17,6 +18,11 @@ namespace JGlossator.Tests
             Assert.Equal("田中", entry.Expression);
             Assert.Equal("田中", entry.Inflected);
             Assert.Equal("Tanaka", entry.Definition);
+
+            // The lookup leaves no statement running on the connection that lookups share.
+            SQLiteCommand command = Ui.field<SQLiteConnection>(names, "sqliteConnection").CreateCommand();
+            command.CommandText = "SELECT count(*) FROM sqlite_stmt WHERE busy AND sql = 'SELECT * FROM dict WHERE name=@name'";
+            Assert.Equal(0L, command.ExecuteScalar());
         }
 
         [Fact]

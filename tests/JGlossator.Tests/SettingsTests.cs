@@ -129,9 +129,8 @@ namespace JGlossator.Tests
             File.WriteAllText(Constants.SettingsFile, "not a settings file");
 
             Assert.Null(Settings.load());
-            // load leaves the file open when it cannot read it; the next save needs it closed.
-            System.GC.Collect();
-            System.GC.WaitForPendingFinalizers();
+            // The file is closed again, so the next save can write it.
+            File.WriteAllText(Constants.SettingsFile, "");
 
             Assert.Contains(Directory.GetFiles(Constants.LogDir, "*.txt"),
                 log => File.ReadAllLines(log).Any(line => line.Contains("ERROR Setttings.load:")));
