@@ -30,8 +30,7 @@ namespace JGlossator
 
         private void backgroundWorkerGen_DoWork(object sender, DoWorkEventArgs e)
         {
-            var c = new Cabocha();
-            c.createModels();
+            new Cabocha().createModels();
         }
 
         private void backgroundWorkerGen_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
