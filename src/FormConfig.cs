@@ -516,7 +516,7 @@ namespace JGlossator
             string str = "Default";
             if (dicSourceType == DicSourceTypeEnum.EPWING)
             {
-                str = "EPWING"; ;
+                str = "EPWING";
             }
             else if (dicSourceType == DicSourceTypeEnum.WEB)
             {
